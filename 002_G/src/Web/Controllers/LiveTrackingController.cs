@@ -1,0 +1,30 @@
+using G.DataEntities;
+using G.Utility;
+using G.Web.Helpers;
+using G.Web.Models;
+using System.Web.Mvc;
+
+namespace G.Web.Controllers
+{
+    [AuthorizeController]
+    public class LiveTrackingController : Controller
+    {
+        private GDbContext db = new GDbContext();
+        public ActionResult Index()
+        {
+            return View();
+        }
+        public ActionResult Live()
+        {
+            WServices _dvt = new WServices();
+            decimal id = Common.GetUserId(Session["useronline"].ToString());
+            var list = _dvt.GetByCustomerID((int)id);
+            SelectList items = new SelectList(list, "Transport_ID", "Local_Name");
+            items=CommonHelper.AddSelectList(items);
+            SelectList status = CommonHelper.GetSelectListStatus();
+            ViewBag.Transports = items;
+            ViewBag.Status = status;
+            return View();
+        }        
+    }
+}

@@ -1,0 +1,11 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace G.Services
+{
+    public partial class Default : Page
+    {
+
+    }
+}
