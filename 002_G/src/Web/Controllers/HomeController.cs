@@ -1,6 +1,7 @@
 using G.DataEntities;
 using G.Utility;
 using G.Web.Models;
+using G.WebCA.Models;
 using System.Linq;
 using System.Web.Mvc;
 

@@ -2,6 +2,7 @@ using G.DataEntities;
 using G.Utility;
 using G.Web.Helpers;
 using G.Web.Models;
+using G.WebCA.Models;
 using System.Web.Mvc;
 
 namespace G.Web.Controllers

@@ -261,20 +261,20 @@ namespace G.WebCA.Models
                 // Cac trang thai
 
                 // Mac dinh
-                c.Css = StatusStyles.Default;
+                c.Css = StatusStyles.Undefined;
 
                 // The style checks run in priority order and only the first matching branch
                 // applies; reordering them changes which style wins.
                 if (!c.IsDf)
-                    c.Css = StatusStyles.Default;
+                    c.Css = StatusStyles.Undefined;
                 else if (c.IsPd)
-                    c.Css = StatusStyles.Default;
+                    c.Css = StatusStyles.Undefined;
                 else if (x.TIMESTAMP.AddMinutes(10) < DateTime.Now)
                 {
                     // Resource strings are formatted with an empty argument so any placeholder in
                     // the text disappears.
                     c.Txt = string.Format(Resources.Properties.Resource.LossOfSignal, "");
-                    c.Css = StatusStyles.Default;
+                    c.Css = StatusStyles.Undefined;
                 }
                 else
                 {
@@ -286,7 +286,7 @@ namespace G.WebCA.Models
                     else if (c.IsSt)
                     {
                         c.Txt = string.Format(Resources.Properties.Resource.EngineStop, "");
-                        c.Css = StatusStyles.EngineStop;
+                        c.Css = StatusStyles.Stop;
                     }
                     else
                     {
@@ -295,14 +295,14 @@ namespace G.WebCA.Models
                         c.Txt = string.Format(Resources.Properties.Resource.EngineRun, c.Spd);
 
                         if (c.IsSo)
-                            c.Css = StatusStyles.Sos;
+                            c.Css = StatusStyles.SOS;
                         else
-                            c.Css = StatusStyles.EngineRun;
+                            c.Css = StatusStyles.Run;
                     }
 
                     // Canh bao khac het xang, Toc do cao
                     if (c.IsSs || c.IsTh)
-                        c.Css = StatusStyles.OtherWarning;
+                        c.Css = StatusStyles.SpeedOver;
                 }
 
                 listRes.Add(c);
@@ -422,16 +422,16 @@ namespace G.WebCA.Models
                 // Cac trang thai
 
                 // Mac dinh
-                c.Css = StatusStyles.Default;
+                c.Css = StatusStyles.Undefined;
 
                 // Same style priority as the live list, but no status text is set here.
                 if (!c.IsDf)
-                    c.Css = StatusStyles.Default;
+                    c.Css = StatusStyles.Undefined;
                 else if (c.IsPd)
-                    c.Css = StatusStyles.Default;
+                    c.Css = StatusStyles.Undefined;
                 else if (x.TIMESTAMP.AddMinutes(10) < DateTime.Now)
                 {
-                    c.Css = StatusStyles.Default;
+                    c.Css = StatusStyles.Undefined;
                 }
                 else
                 {
@@ -441,18 +441,18 @@ namespace G.WebCA.Models
                     }
                     else if (c.IsSt)
                     {
-                        c.Css = StatusStyles.EngineStop;
+                        c.Css = StatusStyles.Stop;
                     }
                     else if (c.IsSo)
-                        c.Css = StatusStyles.Sos;
+                        c.Css = StatusStyles.SOS;
                     else
                     {
-                        c.Css = StatusStyles.EngineRun;
+                        c.Css = StatusStyles.Run;
                     }
 
                     // Canh bao khac het xang, Toc do cao
                     if (c.IsSs || c.IsTh)
-                        c.Css = StatusStyles.OtherWarning;
+                        c.Css = StatusStyles.SpeedOver;
                 }
 
                 listRes.Add(c);

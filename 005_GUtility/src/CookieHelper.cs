@@ -1,0 +1,31 @@
+using System;
+using System.Web;
+using System.Web.Security;
+
+namespace G.Utility
+{
+    /// <summary>
+    /// The login cookie "UserOnline": the forms-authentication ticket of the login value
+    /// "username|id" (forms cookie name UserOnline in Web.config).
+    /// </summary>
+    public class CookieHelper
+    {
+        /// <summary>
+        /// Writes the ticket of value, expiring after expiry minutes.
+        /// </summary>
+        public static void SetCookie(string value, int expiry)
+        {
+            var ticket = new FormsAuthenticationTicket(1, value, DateTime.Now, DateTime.Now.AddMinutes(expiry), false, "");
+            var cookie = new HttpCookie(FormsAuthentication.FormsCookieName, FormsAuthentication.Encrypt(ticket));
+            cookie.HttpOnly = true;
+            HttpContext.Current.Response.Cookies.Add(cookie);
+        }
+
+        public static void RemoveCookie()
+        {
+            var cookie = new HttpCookie(FormsAuthentication.FormsCookieName, "");
+            cookie.Expires = DateTime.Now.AddDays(-1);
+            HttpContext.Current.Response.Cookies.Add(cookie);
+        }
+    }
+}
