@@ -35,8 +35,8 @@ namespace G.WebCA.Models
         public string GetProvinceFormAccount(decimal? idAccount)
         {
             var Acc = db.GPS_ACCOUNT_POLICE.Where(x => x.ID == idAccount).FirstOrDefault();
-            // Acc is null when no police account matches, and reading PROVINCE_TYPE_ID then throws
-            // instead of returning "".
+            if (Acc == null)
+                return "";
             var c = db.GPS_PROVINCE_TYPE.Where(x => x.TYPE_ID == Acc.PROVINCE_TYPE_ID).FirstOrDefault();
 
             if (c != null)
@@ -323,7 +323,7 @@ namespace G.WebCA.Models
             {
                 // Find returns null for an unknown id, and the next line then throws before
                 // anything is saved.
-                var upd = db.GPS_SOS_EVENTS.Find(id);
+                var upd = db.GPS_SOS_EVENTS.Find((decimal)id);
 
                 upd.PROCESS_STATUS = status;
                 upd.PROCESS_TIME = DateTime.Now;
