@@ -39,7 +39,7 @@ namespace G.Utility
             using (var md5 = MD5.Create())
             {
                 var sb = new StringBuilder();
-                foreach (var b in md5.ComputeHash(Encoding.UTF8.GetBytes(password ?? "")))
+                foreach (var b in md5.ComputeHash(Encoding.UTF8.GetBytes(password)))
                 {
                     sb.Append(b.ToString("x2"));
                 }

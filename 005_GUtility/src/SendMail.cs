@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 using System.Net.Mail;
 using System.Text;
@@ -29,7 +30,7 @@ namespace RALTERO.Utility
                 }
                 return true;
             }
-            catch (SmtpException)
+            catch (Exception)
             {
                 return false;
             }

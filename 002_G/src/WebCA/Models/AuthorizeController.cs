@@ -2,6 +2,7 @@ namespace G.WebCA.Models
 {
     using System.Web;
     using System.Web.Mvc;
+    using System.Web.Security;
 
     public class AuthorizeController : ActionFilterAttribute
     {
@@ -14,6 +15,14 @@ namespace G.WebCA.Models
             }
 
             var str = HttpContext.Current.Request.Cookies["UserOnline"].Value;
+            var ticket = string.IsNullOrEmpty(str) ? null : FormsAuthentication.Decrypt(str);
+            if (ticket == null || ticket.Expired)
+            {
+                filterContext.Result = new RedirectResult("~/Account/Login/");
+                return;
+            }
+
+            HttpContext.Current.Session["useronline"] = ticket.Name;
         }
     }
 }
