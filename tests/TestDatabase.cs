@@ -1,11 +1,12 @@
 using System;
 using System.IO;
 using G.DataEntities;
+
 namespace G.Tests
 {
     /// <summary>
-    /// A new database file made from the schema, which GDbContext then opens through
-    /// |DataDirectory| of the tests' app.config.
+    /// A new database file, App_Data/G.db of the test output, made from the schema; GDbContext
+    /// opens it through |DataDirectory| of the tests' app.config.
     /// </summary>
     public static class TestDatabase
     {
@@ -13,8 +14,9 @@ namespace G.Tests
 
         public static GDbContext Create()
         {
-            var dir = Path.Combine(Path.GetTempPath(), "g-tests-" + Guid.NewGuid().ToString("N"));
+            var dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data");
             Directory.CreateDirectory(dir);
+            File.Delete(Path.Combine(dir, "G.db"));
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
             var db = new GDbContext();
             db.Database.ExecuteSqlCommand(File.ReadAllText(Schema));
