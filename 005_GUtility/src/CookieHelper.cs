@@ -21,11 +21,12 @@ namespace G.Utility
             HttpContext.Current.Response.Cookies.Add(cookie);
         }
 
+        /// <summary>
+        /// Expires the ticket, as LogOut's FormsAuthentication.SignOut does.
+        /// </summary>
         public static void RemoveCookie()
         {
-            var cookie = new HttpCookie(FormsAuthentication.FormsCookieName, "");
-            cookie.Expires = DateTime.Now.AddDays(-1);
-            HttpContext.Current.Response.Cookies.Add(cookie);
+            FormsAuthentication.SignOut();
         }
     }
 }
