@@ -26,8 +26,10 @@ namespace G.Tests
 
             p.TotalRows = 0;
             Assert.Equal(1, p.TotalPages);
+            p.Page = 3;
             p.Page = 0;
             Assert.Equal(1, p.Page);
+            Assert.Equal(0, p.StartRow);
         }
 
         [Fact]
@@ -35,6 +37,12 @@ namespace G.Tests
         {
             var p = new Paginator { Page = 4, TotalRows = 1000 };
             Assert.Equal(1, p.TotalPages);
+            Assert.Equal(1, p.Page);
+            Assert.Equal(0, p.StartRow);
+
+            // Paging turned off again starts at the first row.
+            p = new Paginator { RowCount = 10, StartRow = 25 };
+            p.RowCount = 0;
             Assert.Equal(1, p.Page);
             Assert.Equal(0, p.StartRow);
         }
@@ -46,7 +54,10 @@ namespace G.Tests
             Assert.IsType<TaxiCarriageEventReportQuery>(carriage);
             Assert.Equal(TaxiReportQueryType.CarriageEvent, carriage.ReportType);
 
-            Assert.IsType<TaxiReportQuery>(TaxiReportQuery.CreateQuery(TaxiReportQueryType.Daily));
+            var daily = TaxiReportQuery.CreateQuery(TaxiReportQueryType.Daily);
+            Assert.IsType<TaxiCarriageEventDailyReportQuery>(daily);
+            Assert.Equal(TaxiReportQueryType.Daily, daily.ReportType);
+            Assert.Equal(TaxiReportQueryType.ReportTaxi, TaxiReportQuery.CreateQuery(TaxiReportQueryType.ReportTaxi).ReportType);
             Assert.IsType<TaxiReportQuery>(TaxiReportQuery.CreateQuery(null));
         }
 

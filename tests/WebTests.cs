@@ -101,6 +101,15 @@ namespace G.Tests
             Assert.Equal(HttpStatusCode.Found, good.StatusCode);
             Assert.Equal("/", good.Headers.Location.OriginalString);
             Assert.Contains(good.Headers.GetValues("Set-Cookie"), c => c.StartsWith("UserOnline=") && c.Length > 40);
+            // The ticket alone, without the session, lets the user in; a cookie that is no ticket does not.
+            Func<string, HttpResponseMessage> withCookie = cookie =>
+            {
+                var client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false, UseCookies = false });
+                client.DefaultRequestHeaders.Add("Cookie", cookie);
+                return Get(client, "/Customer");
+            };
+            Assert.Equal(HttpStatusCode.OK, withCookie(good.Headers.GetValues("Set-Cookie").First(c => c.StartsWith("UserOnline=")).Split(';')[0]).StatusCode);
+            Assert.Equal("/Account/Login/", withCookie("UserOnline=" + new string('A', 96)).Headers.Location.OriginalString);
 
             Assert.Contains(Resource.CustomerLocked, Text(Post(site.Client(), "/Account/Login", "UserName", "locked", "Password", "pass1")));
             Assert.Contains(Resource.UserOrPassIncorrect, Text(Post(site.Client(), "/Account/Login", "UserName", "ca1", "Password", "wrong")));
@@ -225,10 +234,22 @@ namespace G.Tests
             Assert.DoesNotContain("Khách A", search);
             Assert.Contains("\"UserName\":\"cus10\"", Text(Post(client, "/Customer/DataIndexJson")));
 
-            Assert.Contains("cus11", Text(Get(client, "/Customer/Details/11")));
+            Assert.Contains("cus10", Text(Get(client, "/Customer/Details/10")));
             Assert.Equal(HttpStatusCode.NotFound, Get(client, "/Customer/Details/999").StatusCode);
 
+            // Customer 11 is not ca1's: it is neither shown, changed nor deleted.
+            Assert.Equal(HttpStatusCode.NotFound, Get(client, "/Customer/Details/11").StatusCode);
             var form = Form(client, "/Customer/Create");
+            form["ID"] = "11";
+            form["PARENT"] = "1";
+            Assert.Equal(HttpStatusCode.NotFound, PostForm(client, "/Customer/Edit/11", form).StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, PostForm(client, "/Customer/Delete/11", form).StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, PostForm(client, "/Customer/Delete/999", form).StatusCode);
+            using (var db = site.Db())
+            {
+                Assert.Null(db.GPS_CUSTOMERS.Find(11m).PARENT);
+            }
+
             form["ID"] = "30";
             form["USERNAME"] = "cus30";
             Assert.Equal(HttpStatusCode.Found, PostForm(client, "/Customer/Create", form).StatusCode);

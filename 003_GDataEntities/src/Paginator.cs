@@ -32,7 +32,7 @@ namespace G.DataEntities
                 }
                 else
                 {
-                    page = 1;
+                    Page = 1;
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace G.DataEntities
                 }
                 else
                 {
-                    startRow = 0;
+                    StartRow = 0;
                 }
             }
         }
@@ -156,8 +156,11 @@ namespace G.DataEntities
                 }
                 else
                 {
-                    // Zero or negative input turns paging off again rather than being rejected.
+                    // Zero or negative input turns paging off again rather than being rejected:
+                    // one page from the first row.
                     rowCount = int.MaxValue;
+                    startRow = 0;
+                    page = 1;
                 }
             }
         }

@@ -44,8 +44,10 @@ namespace G.DataEntities
             {
                 case TaxiReportQueryType.CarriageEvent:
                     return new TaxiCarriageEventReportQuery();
+                case TaxiReportQueryType.Daily:
+                    return new TaxiCarriageEventDailyReportQuery();
                 default:
-                    return new TaxiReportQuery();
+                    return new TaxiReportQuery { ReportType = type ?? 0 };
             }
         }
     }

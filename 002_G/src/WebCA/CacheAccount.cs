@@ -7,6 +7,8 @@ namespace G.WebCA
 
     public class CacheAccount
     {
+        private static readonly object sync = new object();
+
         public List<AccountId> AccountId
         {
             get
@@ -46,21 +48,27 @@ namespace G.WebCA
 
         public void Add(decimal id)
         {
-            var acc = this.AccountId;
+            lock (sync)
+            {
+                var acc = this.AccountId;
 
-            acc.RemoveAll(a => a.Id == id);
-            acc.Add(new AccountId { Id = id, Date = DateTime.Now });
-            this.AccountId = acc;
+                acc.RemoveAll(a => a.Id == id);
+                acc.Add(new AccountId { Id = id, Date = DateTime.Now });
+                this.AccountId = acc;
+            }
         }
 
         public void CheckExpired(int duration)
         {
-            var acc = this.AccountId;
-            var dtExpired = DateTime.Now.AddSeconds(-1 * duration);
+            lock (sync)
+            {
+                var acc = this.AccountId;
+                var dtExpired = DateTime.Now.AddSeconds(-1 * duration);
 
-            acc.RemoveAll(a => a.Date < dtExpired);
+                acc.RemoveAll(a => a.Date < dtExpired);
 
-            this.AccountId = acc;
+                this.AccountId = acc;
+            }
         }
     }
 

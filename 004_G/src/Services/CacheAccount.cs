@@ -10,6 +10,8 @@ namespace G.Services
     /// </summary>
     public class CacheAccount
     {
+        private static readonly object sync = new object();
+
         public List<AccountId> AccountId {
             get {
                 var obj = HttpContext.Current.Cache.Get("AccountId");
@@ -45,28 +47,34 @@ namespace G.Services
 
         public void Add(decimal id)
         {
-            var list = AccountId;
+            lock (sync)
+            {
+                var list = AccountId;
 
-            // Removing first keeps one entry per id and refreshes its Date.
-            list.RemoveAll(a => a.Id == id);
+                // Removing first keeps one entry per id and refreshes its Date.
+                list.RemoveAll(a => a.Id == id);
 
-            list.Add(new AccountId{Id = id, Date = DateTime.Now});
+                list.Add(new AccountId{Id = id, Date = DateTime.Now});
 
-            // The list is assigned back so that a newly created list gets cached.
-            AccountId = list;
+                // The list is assigned back so that a newly created list gets cached.
+                AccountId = list;
+            }
         }
 
         public void CheckExpired(int duration)
         {
-            var list = AccountId;
+            lock (sync)
+            {
+                var list = AccountId;
 
-            // duration is in seconds. For example, 300 drops entries added more than five minutes
-            // ago.
-            var dtExpired = DateTime.Now.AddSeconds(-duration);
+                // duration is in seconds. For example, 300 drops entries added more than five
+                // minutes ago.
+                var dtExpired = DateTime.Now.AddSeconds(-duration);
 
-            list.RemoveAll(a => a.Date < dtExpired);
+                list.RemoveAll(a => a.Date < dtExpired);
 
-            AccountId = list;
+                AccountId = list;
+            }
         }
     }
 

@@ -22,33 +22,41 @@ namespace G.Web.Controllers
         [HttpPost]
         public ActionResult Search(string TranID)
         {
-            GDbContext db = new GDbContext();
-            var convertDecimal = System.Convert.ToDecimal(TranID);
-            var list = db.GPS_EVENT_REALTIME.Where(x => x.TRANSPORT_ID == convertDecimal).ToList();
-            return Json(list, JsonRequestBehavior.AllowGet);
+            using (GDbContext db = new GDbContext())
+            {
+                var convertDecimal = System.Convert.ToDecimal(TranID);
+                var list = db.GPS_EVENT_REALTIME.Where(x => x.TRANSPORT_ID == convertDecimal).ToList();
+                return Json(list, JsonRequestBehavior.AllowGet);
+            }
         }
         public ActionResult SearchSOS(string sosID)
         {
-            GDbContext db = new GDbContext();
-            var convertDecimal = System.Convert.ToDecimal(sosID);
-            var list = db.GPS_SOS_EVENTS.Where(x => x.SOS_ID == convertDecimal).ToList();
-            return Json(list, JsonRequestBehavior.AllowGet);
+            using (GDbContext db = new GDbContext())
+            {
+                var convertDecimal = System.Convert.ToDecimal(sosID);
+                var list = db.GPS_SOS_EVENTS.Where(x => x.SOS_ID == convertDecimal).ToList();
+                return Json(list, JsonRequestBehavior.AllowGet);
+            }
         }
 
         [HttpPost]
         public ActionResult Address(string typeAddress)
         {
-            GDbContext db = new GDbContext();
-            decimal? typeAddressID = System.Convert.ToDecimal(typeAddress);
-            var adsPolice = db.GPS_ADDRESS_POLICE.Where(p => p.TYPE == typeAddressID && p.PROVINCE_TYPE_ID == 63).ToList().OrderBy(p => p.NAME).Take(100);
-            return Json(adsPolice, JsonRequestBehavior.AllowGet);
+            using (GDbContext db = new GDbContext())
+            {
+                decimal? typeAddressID = System.Convert.ToDecimal(typeAddress);
+                var adsPolice = db.GPS_ADDRESS_POLICE.Where(p => p.TYPE == typeAddressID && p.PROVINCE_TYPE_ID == 63).ToList().OrderBy(p => p.NAME).Take(100);
+                return Json(adsPolice, JsonRequestBehavior.AllowGet);
+            }
         }
         [HttpPost]
         public ActionResult AddressType()
         {
-            GDbContext db = new GDbContext();
-            var item = db.GPS_ADDRESS_TYPE.ToList();
-            return Json(item, JsonRequestBehavior.AllowGet);
+            using (GDbContext db = new GDbContext())
+            {
+                var item = db.GPS_ADDRESS_TYPE.ToList();
+                return Json(item, JsonRequestBehavior.AllowGet);
+            }
         }
         public ActionResult About()
         {

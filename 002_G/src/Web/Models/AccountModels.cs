@@ -23,11 +23,7 @@ namespace G.Web.Models
         [DataType(DataType.Password)]
         public string OldPassword { get; set; }
 
-        /// <summary>
-        /// Kept "" when posted empty, so that ChangePasswordResult's empty check sees it.
-        /// </summary>
         [DataType(DataType.Password)]
-        [DisplayFormat(ConvertEmptyStringToNull = false)]
         public string NewPassword { get; set; }
 
         [DataType(DataType.Password)]

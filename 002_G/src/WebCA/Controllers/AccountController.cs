@@ -144,7 +144,7 @@ namespace G.WebCA.Controllers
                 {
                     strError = Resource.OldPasswordInvalid;
                 }
-                else if (changePasswordModel.NewPassword == "")
+                else if (string.IsNullOrEmpty(changePasswordModel.NewPassword))
                 {
                     strError = Resource.RequiredNewPass;
                 }

@@ -67,7 +67,7 @@ namespace G.WebCA.Controllers
         public ActionResult DataIndexJson(string searchType)
         {
             decimal idCus = 0;
-            GDbContext context = new GDbContext();
+            GDbContext context = db;
             string userloaded = Session["useronline"].ToString();
             idCus = Common.GetUserId(userloaded);
             var rs = from c in context.GPS_CUSTOMERS
@@ -92,7 +92,7 @@ namespace G.WebCA.Controllers
         public ActionResult Details(decimal id)
         {
             GPS_CUSTOMERS nOT_GPS_CUSTOMERS = db.GPS_CUSTOMERS.Find(id);
-            if (nOT_GPS_CUSTOMERS == null)
+            if (nOT_GPS_CUSTOMERS == null || !Owns(id))
             {
                 return HttpNotFound();
             }
@@ -126,7 +126,7 @@ namespace G.WebCA.Controllers
         public ActionResult Edit(decimal id)
         {
             GPS_CUSTOMERS nOT_GPS_CUSTOMERS = db.GPS_CUSTOMERS.Find(id);
-            if (nOT_GPS_CUSTOMERS == null)
+            if (nOT_GPS_CUSTOMERS == null || !Owns(id))
             {
                 return HttpNotFound();
             }
@@ -140,6 +140,10 @@ namespace G.WebCA.Controllers
         [ValidateAntiForgeryToken]
         public ActionResult Edit([Bind(Include = "ID,USERNAME,PASSWORD,FULLNAME,EMAIL,PHONE,IDENTITY_CARD,ADDRESS,BIRTHDAY,STATUS,CREATEDATE,ACCOUNT_ID,FIRST_LOGIN,TYPE,FEEBEGINDATE,FEEENDDATE,CUSTOMER_TYPE_ID,PARENT")] GPS_CUSTOMERS nOT_GPS_CUSTOMERS)
         {
+            if (!Owns(nOT_GPS_CUSTOMERS.ID))
+            {
+                return HttpNotFound();
+            }
             if (ModelState.IsValid)
             {
                 db.Entry(nOT_GPS_CUSTOMERS).State = EntityState.Modified;
@@ -153,7 +157,7 @@ namespace G.WebCA.Controllers
         public ActionResult Delete(decimal id)
         {
             GPS_CUSTOMERS nOT_GPS_CUSTOMERS = db.GPS_CUSTOMERS.Find(id);
-            if (nOT_GPS_CUSTOMERS == null)
+            if (nOT_GPS_CUSTOMERS == null || !Owns(id))
             {
                 return HttpNotFound();
             }
@@ -166,9 +170,23 @@ namespace G.WebCA.Controllers
         public ActionResult DeleteConfirmed(decimal id)
         {
             GPS_CUSTOMERS nOT_GPS_CUSTOMERS = db.GPS_CUSTOMERS.Find(id);
+            if (nOT_GPS_CUSTOMERS == null || !Owns(id))
+            {
+                return HttpNotFound();
+            }
             db.GPS_CUSTOMERS.Remove(nOT_GPS_CUSTOMERS);
             db.SaveChanges();
             return RedirectToAction("Index");
+        }
+
+        /// <summary>
+        /// Whether the stored customer is the logged-in account's own: the account itself or a
+        /// customer whose PARENT it is, as DataIndexJson lists them.
+        /// </summary>
+        private bool Owns(decimal id)
+        {
+            decimal idCus = Common.GetUserId(Session["useronline"].ToString());
+            return db.GPS_CUSTOMERS.Any(c => c.ID == id && (c.PARENT == idCus || c.ID == idCus));
         }
 
         protected override void Dispose(bool disposing)

@@ -321,9 +321,10 @@ namespace G.WebCA.Models
         {
             foreach (var id in sosId)
             {
-                // Find returns null for an unknown id, and the next line then throws before
-                // anything is saved.
+                // Find returns null for an unknown id, which is skipped so the rest are saved.
                 var upd = db.GPS_SOS_EVENTS.Find((decimal)id);
+                if (upd == null)
+                    continue;
 
                 upd.PROCESS_STATUS = status;
                 upd.PROCESS_TIME = DateTime.Now;
@@ -383,9 +384,9 @@ namespace G.WebCA.Models
             if (transport != "")
                 data = data.Where(a => a.LOCAL_NAME.Contains(transport));
 
-            // Sorted by handling time, so for unhandled alerts, whose PROCESS_TIME is null, the
-            // order among rows is set by the database.
-            var query = data.OrderByDescending(q => q.PROCESS_TIME).ToList();
+            // Sorted by handling time, then by alert time, which orders the unhandled alerts, whose
+            // PROCESS_TIME is null.
+            var query = data.OrderByDescending(q => q.PROCESS_TIME).ThenByDescending(q => q.TIMESTAMP).ToList();
 
             var listRes = new List<SosView>();
 
