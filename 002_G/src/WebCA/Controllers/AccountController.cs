@@ -14,7 +14,7 @@ namespace G.WebCA.Controllers
     public class AccountController : Controller
     {
         GDbContext db = new GDbContext();
-        WServices websrvice = new WServices();
+        WServices wServices = new WServices();
 
         // GET: /Account/Login
 
@@ -35,14 +35,12 @@ namespace G.WebCA.Controllers
             if (ModelState.IsValid)
             {
                 string err = string.Empty;
-                var Customer = websrvice.ValidateAccountCA(model.UserName, model.Password);
-                if(Customer != null)
+                var account = wServices.ValidateAccountCA(model.UserName, model.Password);
+                if(account != null)
                 {
-                    var Password = Common.HashPassword(model.Password);
-                    if (Customer.STATUS == iActive)
+                    if (account.STATUS == iActive)
                     {
-                        var cookieValue = model.UserName + "|" + Customer.ID;
-                        new CookieHelper();
+                        var cookieValue = model.UserName + "|" + account.ID;
                         CookieHelper.SetCookie(cookieValue, 30);
                         if (Url.IsLocalUrl(returnUrl) && returnUrl.Length > 1 && returnUrl.StartsWith("/")
                             && !returnUrl.StartsWith("//") && !returnUrl.StartsWith("/\\"))
@@ -98,12 +96,12 @@ namespace G.WebCA.Controllers
                 {
                     String accountgmail = Common.GetValueInAppSetting("accountgmail", "");
                     String passwordgmail = Common.GetValueInAppSetting("passwordgmail", "");
-                    String Nform = Resource.ForgotPassName;
-                    String Nto = customer.EMAIL;
+                    String fromName = Resource.ForgotPassName;
+                    String to = customer.EMAIL;
                     String Title = Resource.ForgotPassTitle;
                     String NewPass = Common.RandomString(6,true);
                     String Contents = string.Format(Resource.ForgotPassContent, customer.USERNAME,  NewPass);
-                    var resSend = RALTERO.Utility.SendMail.SendByGmail(accountgmail, passwordgmail, Nform, Nto, Title, Contents);
+                    var resSend = RALTERO.Utility.SendMail.SendByGmail(accountgmail, passwordgmail, fromName, to, Title, Contents);
                     if (resSend)
                     {
                         customer.PASSWORD = Common.HashPassword(NewPass);

@@ -67,10 +67,9 @@ namespace G.WebCA.Controllers
         public ActionResult DataIndexJson(string searchType)
         {
             decimal idCus = 0;
-            GDbContext context = db;
             string userloaded = Session["useronline"].ToString();
             idCus = Common.GetUserId(userloaded);
-            var rs = from c in context.GPS_CUSTOMERS
+            var rs = from c in db.GPS_CUSTOMERS
                      where (c.PARENT == idCus
                      || c.ID == idCus)
                      
@@ -91,12 +90,12 @@ namespace G.WebCA.Controllers
         // GET: Customer/Details/5
         public ActionResult Details(decimal id)
         {
-            GPS_CUSTOMERS nOT_GPS_CUSTOMERS = db.GPS_CUSTOMERS.Find(id);
-            if (nOT_GPS_CUSTOMERS == null || !Owns(id))
+            GPS_CUSTOMERS customer = db.GPS_CUSTOMERS.Find(id);
+            if (customer == null || !Owns(id))
             {
                 return HttpNotFound();
             }
-            return View(nOT_GPS_CUSTOMERS);
+            return View(customer);
         }
 
         // GET: Customer/Create
@@ -110,27 +109,27 @@ namespace G.WebCA.Controllers
         // Để biết thêm chi tiết, hãy xem https://go.microsoft.com/fwlink/?LinkId=317598.
         [HttpPost]
         [ValidateAntiForgeryToken]
-        public ActionResult Create([Bind(Include = "ID,USERNAME,PASSWORD,FULLNAME,EMAIL,PHONE,IDENTITY_CARD,ADDRESS,BIRTHDAY,STATUS,CREATEDATE,ACCOUNT_ID,FIRST_LOGIN,TYPE,FEEBEGINDATE,FEEENDDATE,CUSTOMER_TYPE_ID,PARENT")] GPS_CUSTOMERS nOT_GPS_CUSTOMERS)
+        public ActionResult Create([Bind(Include = "ID,USERNAME,PASSWORD,FULLNAME,EMAIL,PHONE,IDENTITY_CARD,ADDRESS,BIRTHDAY,STATUS,CREATEDATE,ACCOUNT_ID,FIRST_LOGIN,TYPE,FEEBEGINDATE,FEEENDDATE,CUSTOMER_TYPE_ID,PARENT")] GPS_CUSTOMERS customer)
         {
             if (ModelState.IsValid)
             {
-                db.GPS_CUSTOMERS.Add(nOT_GPS_CUSTOMERS);
+                db.GPS_CUSTOMERS.Add(customer);
                 db.SaveChanges();
                 return RedirectToAction("Index");
             }
 
-            return View(nOT_GPS_CUSTOMERS);
+            return View(customer);
         }
 
         // GET: Customer/Edit/5
         public ActionResult Edit(decimal id)
         {
-            GPS_CUSTOMERS nOT_GPS_CUSTOMERS = db.GPS_CUSTOMERS.Find(id);
-            if (nOT_GPS_CUSTOMERS == null || !Owns(id))
+            GPS_CUSTOMERS customer = db.GPS_CUSTOMERS.Find(id);
+            if (customer == null || !Owns(id))
             {
                 return HttpNotFound();
             }
-            return View(nOT_GPS_CUSTOMERS);
+            return View(customer);
         }
 
         // POST: Customer/Edit/5
@@ -138,30 +137,30 @@ namespace G.WebCA.Controllers
         // Để biết thêm chi tiết, hãy xem https://go.microsoft.com/fwlink/?LinkId=317598.
         [HttpPost]
         [ValidateAntiForgeryToken]
-        public ActionResult Edit([Bind(Include = "ID,USERNAME,PASSWORD,FULLNAME,EMAIL,PHONE,IDENTITY_CARD,ADDRESS,BIRTHDAY,STATUS,CREATEDATE,ACCOUNT_ID,FIRST_LOGIN,TYPE,FEEBEGINDATE,FEEENDDATE,CUSTOMER_TYPE_ID,PARENT")] GPS_CUSTOMERS nOT_GPS_CUSTOMERS)
+        public ActionResult Edit([Bind(Include = "ID,USERNAME,PASSWORD,FULLNAME,EMAIL,PHONE,IDENTITY_CARD,ADDRESS,BIRTHDAY,STATUS,CREATEDATE,ACCOUNT_ID,FIRST_LOGIN,TYPE,FEEBEGINDATE,FEEENDDATE,CUSTOMER_TYPE_ID,PARENT")] GPS_CUSTOMERS customer)
         {
-            if (!Owns(nOT_GPS_CUSTOMERS.ID))
+            if (!Owns(customer.ID))
             {
                 return HttpNotFound();
             }
             if (ModelState.IsValid)
             {
-                db.Entry(nOT_GPS_CUSTOMERS).State = EntityState.Modified;
+                db.Entry(customer).State = EntityState.Modified;
                 db.SaveChanges();
                 return RedirectToAction("Index");
             }
-            return View(nOT_GPS_CUSTOMERS);
+            return View(customer);
         }
 
         // GET: Customer/Delete/5
         public ActionResult Delete(decimal id)
         {
-            GPS_CUSTOMERS nOT_GPS_CUSTOMERS = db.GPS_CUSTOMERS.Find(id);
-            if (nOT_GPS_CUSTOMERS == null || !Owns(id))
+            GPS_CUSTOMERS customer = db.GPS_CUSTOMERS.Find(id);
+            if (customer == null || !Owns(id))
             {
                 return HttpNotFound();
             }
-            return View(nOT_GPS_CUSTOMERS);
+            return View(customer);
         }
 
         // POST: Customer/Delete/5
@@ -169,12 +168,12 @@ namespace G.WebCA.Controllers
         [ValidateAntiForgeryToken]
         public ActionResult DeleteConfirmed(decimal id)
         {
-            GPS_CUSTOMERS nOT_GPS_CUSTOMERS = db.GPS_CUSTOMERS.Find(id);
-            if (nOT_GPS_CUSTOMERS == null || !Owns(id))
+            GPS_CUSTOMERS customer = db.GPS_CUSTOMERS.Find(id);
+            if (customer == null || !Owns(id))
             {
                 return HttpNotFound();
             }
-            db.GPS_CUSTOMERS.Remove(nOT_GPS_CUSTOMERS);
+            db.GPS_CUSTOMERS.Remove(customer);
             db.SaveChanges();
             return RedirectToAction("Index");
         }
