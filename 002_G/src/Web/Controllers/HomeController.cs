@@ -24,8 +24,8 @@ namespace G.Web.Controllers
         {
             using (GDbContext db = new GDbContext())
             {
-                var convertDecimal = System.Convert.ToDecimal(TranID);
-                var list = db.GPS_EVENT_REALTIME.Where(x => x.TRANSPORT_ID == convertDecimal).ToList();
+                var transportId = System.Convert.ToDecimal(TranID);
+                var list = db.GPS_EVENT_REALTIME.Where(x => x.TRANSPORT_ID == transportId).ToList();
                 return Json(list, JsonRequestBehavior.AllowGet);
             }
         }
@@ -33,8 +33,8 @@ namespace G.Web.Controllers
         {
             using (GDbContext db = new GDbContext())
             {
-                var convertDecimal = System.Convert.ToDecimal(sosID);
-                var list = db.GPS_SOS_EVENTS.Where(x => x.SOS_ID == convertDecimal).ToList();
+                var sosEventId = System.Convert.ToDecimal(sosID);
+                var list = db.GPS_SOS_EVENTS.Where(x => x.SOS_ID == sosEventId).ToList();
                 return Json(list, JsonRequestBehavior.AllowGet);
             }
         }

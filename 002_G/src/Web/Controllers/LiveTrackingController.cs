@@ -17,9 +17,9 @@ namespace G.Web.Controllers
         }
         public ActionResult Live()
         {
-            WServices _dvt = new WServices();
+            WServices wServices = new WServices();
             decimal id = Common.GetUserId(Session["useronline"].ToString());
-            var list = _dvt.GetByCustomerID((int)id);
+            var list = wServices.GetByCustomerID((int)id);
             SelectList items = new SelectList(list, "Transport_ID", "Local_Name");
             items=CommonHelper.AddSelectList(items);
             SelectList status = CommonHelper.GetSelectListStatus();

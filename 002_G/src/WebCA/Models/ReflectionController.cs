@@ -12,7 +12,6 @@ namespace G.WebCA.Models
     {
         public List<Type> GetController(string namespaces)
         {
-            var listController = new List<Type>();
             return Assembly.GetExecutingAssembly().GetTypes()
                 .Where(type => typeof(Controller)
                 .IsAssignableFrom(type)
@@ -32,7 +31,7 @@ namespace G.WebCA.Models
             {
                 if (method.ReflectedType.IsPublic && !method.IsDefined(typeof(NonActionAttribute)))
                 {
-                    listActions.Add(method.Name.ToString());
+                    listActions.Add(method.Name);
                 }
             }
             return listActions;

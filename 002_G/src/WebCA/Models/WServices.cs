@@ -34,10 +34,10 @@ namespace G.WebCA.Models
 
         public string GetProvinceFormAccount(decimal? idAccount)
         {
-            var Acc = db.GPS_ACCOUNT_POLICE.Where(x => x.ID == idAccount).FirstOrDefault();
-            if (Acc == null)
+            var account = db.GPS_ACCOUNT_POLICE.Where(x => x.ID == idAccount).FirstOrDefault();
+            if (account == null)
                 return "";
-            var c = db.GPS_PROVINCE_TYPE.Where(x => x.TYPE_ID == Acc.PROVINCE_TYPE_ID).FirstOrDefault();
+            var c = db.GPS_PROVINCE_TYPE.Where(x => x.TYPE_ID == account.PROVINCE_TYPE_ID).FirstOrDefault();
 
             if (c != null)
                 return c.LOCAL_NAME + "|" + c.TYPE_ID;
@@ -101,10 +101,10 @@ namespace G.WebCA.Models
         public GPS_ACCOUNT_POLICE ValidateAccountCA(string userName, string password)
         {
             string hash = Common.HashPassword(password);
-            var cus = db.GPS_ACCOUNT_POLICE.Where(u => u.USERNAME == userName && u.PASSWORD == hash).FirstOrDefault();
-            if (cus != null)
+            var account = db.GPS_ACCOUNT_POLICE.Where(u => u.USERNAME == userName && u.PASSWORD == hash).FirstOrDefault();
+            if (account != null)
             {
-                return cus;
+                return account;
             }
             else
             {
